@@ -388,7 +388,6 @@ namespace NORBEDEX
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.clipBoard_Caption_FormClosed);
             this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.clipBoard_Caption_MouseDown);
             this.MouseLeave += new System.EventHandler(this.clipBoard_Caption_MouseLeave);
-            this.Resize += new System.EventHandler(this.clipBoard_Caption_Resize);
             this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.clipBoard_Caption_MouseMove);
             ((System.ComponentModel.ISupportInitialize)(this.clipBoard_SpeakSpeed)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.clipBoard_Volume)).EndInit();

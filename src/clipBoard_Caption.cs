@@ -18,8 +18,6 @@ namespace NORBEDEX
 
         private void clipBoard_Caption_Load(object sender, EventArgs e)
         {
-            // Designer code also subscribes this handler, so each resize may scale twice from the
-            // same stored values.
             this.Resize += new System.EventHandler(clipBoard_Caption_Resize);
             // X and Y are the form's size at load, and every resize scales against them. Example:
             // a width of 923 stretched to 1846 gives newx = 2.
