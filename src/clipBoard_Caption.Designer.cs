@@ -297,6 +297,7 @@ namespace NORBEDEX
             // 
             // timerWenZiGenSui
             // 
+            this.timerWenZiGenSui.Enabled = true;
             this.timerWenZiGenSui.Interval = 13000;
             this.timerWenZiGenSui.Tick += new System.EventHandler(this.timerWenZiGenSui_Tick);
             // 
