@@ -12,12 +12,13 @@ namespace NORBEDEX.Tests
         [Fact]
         public void StartShowsVoiceOpacityAndFlag()
         {
+            HOPETTS.ShowClipBoard_CaptionFlag = false;
             using (Window w = new Window())
             {
                 Assert.Equal(0, w.On(() => w.Control<TrackBar>("SpeakSpeed").Value));
                 Assert.Equal(100, w.On(() => w.Control<TrackBar>("Volume").Value));
                 Assert.Equal(0.7, w.On(() => w.Form.Opacity), 2);
-                Assert.True(w.On(() => w.Control<CheckBox>("MiniCBFlag").Checked));
+                Assert.False(w.On(() => w.Control<CheckBox>("MiniCBFlag").Checked));
             }
         }
 
@@ -87,14 +88,15 @@ namespace NORBEDEX.Tests
             using (Window w = new Window())
             {
                 Point start = w.On(() => w.Form.Location);
-                w.On(() => Cursor.Position = new Point(300, 100));
-                w.Raise(w.Form, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0));
-                w.On(() => Cursor.Position = new Point(330, 80));
-                w.Raise(w.Form, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 40, -10, 0));
-                w.Raise(w.Form, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 40, -10, 0));
-                w.On(() => Cursor.Position = new Point(400, 200));
-                w.Raise(w.Form, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 110, 110, 0));
-                Assert.Equal(new Point(start.X + 30, start.Y - 20), w.On(() => w.Form.Location));
+                Point at = w.On(() => w.Form.PointToScreen(new Point(100, w.Form.MiniRichTextBox.Bottom + 8)));//窗体背景上
+                w.On(() => Cursor.Position = at);
+                w.Raise(w.Form, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 100, 100, 0));
+                w.On(() => Cursor.Position = new Point(at.X + 30, at.Y + 6));
+                w.Raise(w.Form, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 100, 100, 0));
+                w.Raise(w.Form, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 100, 100, 0));
+                w.On(() => Cursor.Position = new Point(at.X + 60, at.Y + 6));
+                w.Raise(w.Form, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 100, 100, 0));
+                Assert.Equal(new Point(start.X + 30, start.Y + 6), w.On(() => w.Form.Location));
             }
         }
 

@@ -26,7 +26,8 @@ namespace NORBEDEX.Tests
             Main = new Thread(() => typeof(HOPETTS).Assembly.EntryPoint.Invoke(null, null));
             Main.SetApartmentState(ApartmentState.STA);
             Main.Start();
-            Until(() => HOPETTS.cbc != null && HOPETTS.cbc.IsHandleCreated && HOPETTS.cbc.Visible);
+            //InvokeRequired 为 true 时句柄已建好，Invoke 才会交给窗体线程
+            Until(() => HOPETTS.cbc != null && HOPETTS.cbc.IsHandleCreated && HOPETTS.cbc.Visible && HOPETTS.cbc.InvokeRequired);
             Form = HOPETTS.cbc;
             On(() => { });//Load 已在窗体线程上运行完
         }
@@ -101,6 +102,7 @@ namespace NORBEDEX.Tests
             }
             HOPETTS.Voice.Rate = 0;
             HOPETTS.Voice.Volume = 100;
+            HOPETTS.ShowClipBoard_CaptionFlag = true;
         }
     }
 }
