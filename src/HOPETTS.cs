@@ -1,5 +1,6 @@
 using System;
 using System.Threading;
+using System.Windows.Forms;
 using DotNetSpeech;
 
 namespace NORBEDEX
@@ -17,6 +18,8 @@ namespace NORBEDEX
         public static bool IsSpeak;
         private static int readings;//最新一次朗读的序号
         private static readonly object state = new object();
+        private static System.Windows.Forms.Timer clipboardTimer;
+        private static string lastClipboard;//最后看到的剪贴板文字
 
         static HOPETTS()
         {
@@ -50,6 +53,41 @@ namespace NORBEDEX
                     m_bSpeaking = IsSpeak = false;
                     OnWindow(form => form.Pause.Visible = false);
                 }
+            }
+        }
+
+        //剪贴板监控：在窗体线程上查看剪贴板，启动时已有的文字不读
+        public static void WatchClipboard()
+        {
+            lastClipboard = Clipboard.GetText();
+            clipboardTimer = new System.Windows.Forms.Timer();
+            clipboardTimer.Interval = 500;
+            clipboardTimer.Tick += new System.EventHandler(clipboardTimer_Tick);
+            clipboardTimer.Start();
+        }
+
+        //复制了新的文字：放进文本框并朗读，需要时弹出窗口
+        private static void clipboardTimer_Tick(object sender, EventArgs e)
+        {
+            string text = Clipboard.GetText();
+            if (text == lastClipboard)
+            {
+                return;
+            }
+            lastClipboard = text;
+            if (text == "" || cbc == null)
+            {
+                return;
+            }
+            cbc.MiniRichTextBox.Text = text;
+            cbc.speak.PerformClick();
+            if (ShowClipBoard_CaptionFlag)
+            {
+                if (cbc.WindowState == FormWindowState.Minimized)
+                {
+                    cbc.WindowState = FormWindowState.Normal;
+                }
+                cbc.Activate();
             }
         }
 

@@ -11,6 +11,7 @@ namespace NORBEDEX
         {
             Application.EnableVisualStyles();
             HOPETTS.cbc = new clipBoard_Caption();
+            HOPETTS.WatchClipboard();
             Application.Run(HOPETTS.cbc);
             // 关窗体后停止朗读，程序结束
             HOPETTS.Voice.Speak(string.Empty, SpeechVoiceSpeakFlags.SVSFPurgeBeforeSpeak);
