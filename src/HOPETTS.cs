@@ -26,9 +26,12 @@ namespace NORBEDEX
             Voice.Word += new _ISpeechVoiceEvents_WordEventHandler(Voice_Word);
         }
 
-        public static bool m_bPaused
+        public static bool m_bPaused//与 PauseResumeFlag 是同一个暂停状态
         {
-            get { return PauseResumeFlag == "Resume"; }
+            get
+            {
+                return PauseResumeFlag == "Resume";
+            }
         }
 
         //朗读线程：清除之前的朗读，读完或被停止后返回
