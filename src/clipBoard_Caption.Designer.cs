@@ -249,7 +249,7 @@ namespace NORBEDEX
             this.stop.TabIndex = 10;
             this.toolTip1.SetToolTip(this.stop, "停止");
             this.stop.UseVisualStyleBackColor = true;
-            this.stop.Click += new System.EventHandler(this.button1_Click);
+            this.stop.Click += new System.EventHandler(this.stop_Click);
             // 
             // speak
             // 
@@ -260,7 +260,7 @@ namespace NORBEDEX
             this.speak.TabIndex = 11;
             this.toolTip1.SetToolTip(this.speak, "朗读");
             this.speak.UseVisualStyleBackColor = true;
-            this.speak.Click += new System.EventHandler(this.button2_Click);
+            this.speak.Click += new System.EventHandler(this.speak_Click);
             // 
             // Pause
             // 

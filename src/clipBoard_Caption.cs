@@ -43,7 +43,7 @@ namespace NORBEDEX
             }
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void speak_Click(object sender, EventArgs e)
         {
             try
             {
@@ -118,7 +118,7 @@ namespace NORBEDEX
         }
 
 
-        private void button1_Click(object sender, EventArgs e)
+        private void stop_Click(object sender, EventArgs e)
         {
             try
             {
@@ -167,7 +167,7 @@ namespace NORBEDEX
             {
                 // The new rate only affects newly queued text, so reading is stopped and restarted
                 // from the cursor, not from where the voice had reached.
-                button1_Click(stop, new EventArgs());
+                stop_Click(stop, new EventArgs());
                 HOPETTS.Voice.Rate = SpeakSpeed.Value;
                 SkipSpeak_Click(SkipSpeak, new EventArgs());//从光标处朗读
                 toolTip1.SetToolTip(SpeakSpeed, SpeakSpeed.Value.ToString());
@@ -205,7 +205,7 @@ namespace NORBEDEX
         {
             if (HOPETTS.IsSpeak == true)//如果正在朗读
             {
-                button1_Click(stop, new EventArgs());
+                stop_Click(stop, new EventArgs());
                 HOPETTS.Voice.Volume = Volume.Value;
                 SkipSpeak_Click(SkipSpeak, new EventArgs());//从光标处朗读
                 toolTip1.SetToolTip(Volume, Volume.Value.ToString());
