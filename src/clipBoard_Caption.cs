@@ -145,9 +145,8 @@ namespace NORBEDEX
 
         private void touMingDu()
         {
-            double dcimal = Convert.ToDouble(hScrollBar1.Value);
             // Opacity takes 0 to 1, so a scrollbar value of 70 gives 0.7.
-            this.Opacity = dcimal / 100;
+            this.Opacity = hScrollBar1.Value / 100.0;
         }
 
         private void MiniCBFlag_CheckedChanged(object sender, EventArgs e)
@@ -238,16 +237,12 @@ namespace NORBEDEX
                 //获取控件的Tag属性值，并分割后存储字符串数组
                 string[] mytag = con.Tag.ToString().Split(new char[] { ':' });
                 //根据窗体缩放的比例确定控件的值
-                float a = Convert.ToSingle(mytag[0]) * newx;
                 // Values are scaled from the stored originals, so repeated resizes do not add up
                 // truncation errors. Example: width 170 at newx 1.5 gives 255.
-                con.Width = (int)a;
-                a = Convert.ToSingle(mytag[1]) * newy;
-                con.Height = (int)(a);
-                a = Convert.ToSingle(mytag[2]) * newx;
-                con.Left = (int)(a);
-                a = Convert.ToSingle(mytag[3]) * newy;
-                con.Top = (int)(a);
+                con.Width = (int)(Convert.ToSingle(mytag[0]) * newx);
+                con.Height = (int)(Convert.ToSingle(mytag[1]) * newy);
+                con.Left = (int)(Convert.ToSingle(mytag[2]) * newx);
+                con.Top = (int)(Convert.ToSingle(mytag[3]) * newy);
                 // Font size follows the height ratio only. Example: 9 at newy 1.5 gives 13.5.
                 Single currentSize = Convert.ToSingle(mytag[4]) * newy;
                 con.Font = new Font(con.Font.Name, currentSize, con.Font.Style, con.Font.Unit);
