@@ -5,7 +5,7 @@ using Xunit;
 
 namespace NORBEDEX.Tests
 {
-    public class JobTests
+    public class WindowTests
     {
         [Fact]
         public void StartShowsVoiceOpacityAndFlag()
