@@ -14,8 +14,7 @@ namespace NORBEDEX
         public static int ctStart;//朗读文本在文本框中的起点
         public static Thread speakThread;
         public static string PauseResumeFlag = "Pause";//暂停时为 "Resume"
-        public static bool m_bSpeaking;
-        public static bool IsSpeak;
+        public static bool IsSpeak;//正在朗读
         private static int readings;//最新一次朗读的序号
         private static readonly object state = new object();
         private static System.Windows.Forms.Timer clipboardTimer;
@@ -34,6 +33,14 @@ namespace NORBEDEX
             }
         }
 
+        public static bool m_bSpeaking//与 IsSpeak 是同一个朗读状态
+        {
+            get
+            {
+                return IsSpeak;
+            }
+        }
+
         //朗读线程：清除之前的朗读，读完或被停止后返回
         public static void SpeakSound(object text)
         {
@@ -41,7 +48,7 @@ namespace NORBEDEX
             lock (state)
             {
                 reading = ++readings;
-                m_bSpeaking = IsSpeak = true;
+                IsSpeak = true;
                 OnWindow(form =>
                 {
                     form.Pause.Visible = true;
@@ -53,7 +60,7 @@ namespace NORBEDEX
             {
                 if (reading == readings)//没有被新的朗读替换
                 {
-                    m_bSpeaking = IsSpeak = false;
+                    IsSpeak = false;
                     OnWindow(form => form.Pause.Visible = false);
                 }
             }
